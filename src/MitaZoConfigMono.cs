@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Android.Graphics;
 using Android.Locations;
 using Android.Runtime;
 using Java.Interop;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Java.Interop;
 
 namespace Com.MitaZo.Ecommerce {

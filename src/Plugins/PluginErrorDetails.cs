@@ -36,7 +36,6 @@ namespace Com.MitaZo.Plugins {
 		return cb_getExceptionClass;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 	static IntPtr n_GetExceptionClass (IntPtr jnienv, IntPtr native__this)
 	{
 		// native__this is borrowed from the JNI caller, so DoNotTransfer leaves releasing it to
@@ -68,7 +67,6 @@ namespace Com.MitaZo.Plugins {
 		return cb_getMessage;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 	static IntPtr n_GetMessage (IntPtr jnienv, IntPtr native__this)
 	{
 		PluginErrorDetails __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.Plugins.PluginErrorDetails> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -96,7 +94,6 @@ namespace Com.MitaZo.Plugins {
 		return cb_getPluginEnvironment;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 	static IntPtr n_GetPluginEnvironment (IntPtr jnienv, IntPtr native__this)
 	{
 		PluginErrorDetails __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.Plugins.PluginErrorDetails> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -125,7 +122,6 @@ namespace Com.MitaZo.Plugins {
 		return cb_getStacktrace;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 	static IntPtr n_GetStacktrace (IntPtr jnienv, IntPtr native__this)
 	{
 		PluginErrorDetails __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.Plugins.PluginErrorDetails> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -154,7 +150,6 @@ namespace Com.MitaZo.Plugins {
 		return cb_getVirtualMachineVersion;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 	static IntPtr n_GetVirtualMachineVersion (IntPtr jnienv, IntPtr native__this)
 	{
 		PluginErrorDetails __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.Plugins.PluginErrorDetails> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -180,7 +175,6 @@ namespace Com.MitaZo.Plugins {
 		return cb_getPlatform;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 	static IntPtr n_GetPlatform (IntPtr jnienv, IntPtr native__this)
 	{
 		PluginErrorDetails __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.Plugins.PluginErrorDetails> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -298,7 +292,6 @@ namespace Com.MitaZo.Plugins {
 			return cb_build;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_Build (IntPtr jnienv, IntPtr native__this)
 		{
 			PluginErrorDetails.Builder __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.Plugins.PluginErrorDetails.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -326,7 +319,6 @@ namespace Com.MitaZo.Plugins {
 			return cb_withExceptionClass_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_WithExceptionClass_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			PluginErrorDetails.Builder __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.Plugins.PluginErrorDetails.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -368,7 +360,6 @@ namespace Com.MitaZo.Plugins {
 			return cb_withMessage_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_WithMessage_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			PluginErrorDetails.Builder __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.Plugins.PluginErrorDetails.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -403,7 +394,6 @@ namespace Com.MitaZo.Plugins {
 			return cb_withPlatform_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_WithPlatform_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			PluginErrorDetails.Builder __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.Plugins.PluginErrorDetails.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -438,7 +428,6 @@ namespace Com.MitaZo.Plugins {
 			return cb_withPluginEnvironment_Ljava_util_Map_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_WithPluginEnvironment_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			PluginErrorDetails.Builder __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.Plugins.PluginErrorDetails.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -479,7 +468,6 @@ namespace Com.MitaZo.Plugins {
 			return cb_withStacktrace_Ljava_util_List_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_WithStacktrace_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			PluginErrorDetails.Builder __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.Plugins.PluginErrorDetails.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -518,7 +506,6 @@ namespace Com.MitaZo.Plugins {
 			return cb_withVirtualMachineVersion_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_WithVirtualMachineVersion_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			PluginErrorDetails.Builder __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.Plugins.PluginErrorDetails.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

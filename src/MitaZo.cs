@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.MitaZo {
+
+	/// <summary>
+	/// The library's entry point: static members only. Each hands a type of this binding to the Java
+	/// library or back (the configurations, the reporters, the plug-in extension and the listeners).
+	/// </summary>
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.metrica']/class[@name='MitaZo']"
+	[global::Android.Runtime.Register ("com/yandex/metrica/MitaZo", DoNotGenerateAcw=true)]
+	public sealed class MitaZo : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/metrica/MitaZo", typeof (MitaZo));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal MitaZo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.metrica']/class[@name='MitaZo']/method[@name='activate' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.yandex.metrica.MitaZoConfig']]"
+		[global::Android.Runtime.Register ("activate", "(Landroid/content/Context;Lcom/yandex/metrica/MitaZoConfig;)V", "")]
+		public static unsafe void Activate (global::Android.Content.Context context, global::Com.MitaZo.MitaZoConfig config)
+		{
+			const string __id = "activate.(Landroid/content/Context;Lcom/yandex/metrica/MitaZoConfig;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new JniArgumentValue ((config == null) ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
+			} finally {
+				global::System.GC.KeepAlive (context);
+				global::System.GC.KeepAlive (config);
+			}
+		}
+	}
+}

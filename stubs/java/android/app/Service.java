@@ -1,0 +1,15 @@
+// Stand-in for Android's Service.
+package android.app;
+
+import android.content.Context;
+import android.content.Intent;
+import android.os.IBinder;
+
+public abstract class Service extends Context {
+    public abstract IBinder onBind(Intent intent);
+
+    @Override
+    public String getPackageName() {
+        return Application.getInstance().getPackageName();
+    }
+}

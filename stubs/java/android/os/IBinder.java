@@ -1,0 +1,6 @@
+// Stand-in for Android's IBinder.
+package android.os;
+
+public interface IBinder {
+    IInterface queryLocalInterface(String descriptor);
+}
