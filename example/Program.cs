@@ -13,3 +13,8 @@ MitaZo.Activate (context, config);
 Console.WriteLine ($"activated {config.ApiKey}, logs {config.Logs}, app version {config.AppVersion}");
 Console.WriteLine ($"preload info {config.PreloadInfo.TrackingId} {string.Join (",", config.PreloadInfo.AdditionalParams!)}");
 Console.WriteLine ($"config as JSON {config.ToJson ()}");
+
+var reporter = MitaZo.GetReporter (context, "example-api-key");
+reporter.ReportEvent ("example_started", "{\"step\":1}");
+reporter.ReportRevenue (Revenue.NewBuilder (4.99, "EUR")!.Build ());
+reporter.SendEventsBuffer ();

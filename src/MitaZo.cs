@@ -57,5 +57,48 @@ namespace Com.MitaZo {
 				global::System.GC.KeepAlive (config);
 			}
 		}
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.metrica']/class[@name='MitaZo']/method[@name='activateReporter' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.yandex.metrica.ReporterConfig']]"
+		[global::Android.Runtime.Register ("activateReporter", "(Landroid/content/Context;Lcom/yandex/metrica/ReporterConfig;)V", "")]
+		public static unsafe void ActivateReporter (global::Android.Content.Context context, global::Com.MitaZo.ReporterConfig config)
+		{
+			const string __id = "activateReporter.(Landroid/content/Context;Lcom/yandex/metrica/ReporterConfig;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new JniArgumentValue ((config == null) ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
+			} finally {
+				global::System.GC.KeepAlive (context);
+				global::System.GC.KeepAlive (config);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.metrica']/class[@name='MitaZo']/method[@name='getReporter' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("getReporter", "(Landroid/content/Context;Ljava/lang/String;)Lcom/yandex/metrica/IReporter;", "")]
+		public static unsafe global::Com.MitaZo.IReporter GetReporter (global::Android.Content.Context context, string apiKey)
+		{
+			const string __id = "getReporter.(Landroid/content/Context;Ljava/lang/String;)Lcom/yandex/metrica/IReporter;";
+			IntPtr native_apiKey = JNIEnv.NewString (apiKey);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new JniArgumentValue (native_apiKey);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				return global::Java.Lang.Object.GetObject<global::Com.MitaZo.IReporter> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_apiKey);
+				global::System.GC.KeepAlive (context);
+			}
+		}
+
+		public static unsafe global::Com.MitaZo.Plugins.IMitaZoPlugins PluginExtension {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.metrica']/class[@name='MitaZo']/method[@name='getPluginExtension' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getPluginExtension", "()Lcom/yandex/metrica/plugins/MitaZoPlugins;", "")]
+			get {
+				const string __id = "getPluginExtension.()Lcom/yandex/metrica/plugins/MitaZoPlugins;";
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+				return global::Java.Lang.Object.GetObject<global::Com.MitaZo.Plugins.IMitaZoPlugins> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

@@ -57,6 +57,11 @@ namespace Android.Runtime
 			this.value = value;
 		}
 
+		public JValue (bool value)
+		{
+			this.value = value ? 1 : 0;
+		}
+
 		public JValue (IJavaObject? value)
 		{
 			this.value = value == null ? IntPtr.Zero : value.Handle;

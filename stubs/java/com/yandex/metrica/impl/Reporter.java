@@ -14,7 +14,7 @@ import org.json.JSONException;
 import org.json.JSONObject;
 
 public class Reporter {
-    private static final Map<String, Reporter> REPORTERS = new LinkedHashMap<>();
+    private static final Map<String, ReporterImpl> REPORTERS = new LinkedHashMap<>();
 
     protected final String apiKey;
     private final Deque<String> buffer = new ArrayDeque<>();
@@ -31,10 +31,10 @@ public class Reporter {
     }
 
     /** The reporter of the API key, made with the default values on first use. */
-    public static synchronized Reporter of(String apiKey) {
+    public static synchronized ReporterImpl of(String apiKey) {
         if (apiKey == null || apiKey.isEmpty())
             throw new IllegalArgumentException("API key is empty");
-        return REPORTERS.computeIfAbsent(apiKey, Reporter::new);
+        return REPORTERS.computeIfAbsent(apiKey, ReporterImpl::new);
     }
 
     /** Applies a configuration; a value left null takes the default value. */
