@@ -15,3 +15,4 @@ delegate void _JniMarshal_PPLL_V (nint jnienv, nint klass, nint p0, nint p1);
 delegate void _JniMarshal_PPLLL_V (nint jnienv, nint klass, nint p0, nint p1, nint p2);
 delegate bool _JniMarshal_PPILLI_Z (nint jnienv, nint klass, int p0, nint p1, nint p2, int p3);
 delegate void _JniMarshal_PPZ_V (nint jnienv, nint klass, bool p0);
+delegate void _JniMarshal_PPIL_V (nint jnienv, nint klass, int p0, nint p1);

@@ -20,6 +20,9 @@ namespace Com.MitaZo
 		static Delegate cb_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I;
 		static Delegate cb_reportData_Landroid_os_Bundle_;
 		static Delegate cb_reportEvent_Ljava_lang_String_ILjava_lang_String_Landroid_os_Bundle_;
+		static Delegate cb_a_Landroid_os_Bundle_;
+		static Delegate cb_a_ILandroid_os_Bundle_;
+		static Delegate cb_b_Landroid_os_Bundle_;
 
 		/// <summary>
 		/// The descriptor string must match the Java method's JNI signature exactly. A mismatch
@@ -30,6 +33,15 @@ namespace Com.MitaZo
 
 		[global::Android.Runtime.Register ("reportEvent", "(Ljava/lang/String;ILjava/lang/String;Landroid/os/Bundle;)V", "GetReportEvent_Ljava_lang_String_ILjava_lang_String_Landroid_os_Bundle_Handler")]
 		public abstract void ReportEvent (string p0, int p1, string? p2, global::Android.OS.Bundle? p3);
+
+		[global::Android.Runtime.Register ("a", "(Landroid/os/Bundle;)V", "GetA_Landroid_os_Bundle_Handler")]
+		public abstract void A (global::Android.OS.Bundle? p0);
+
+		[global::Android.Runtime.Register ("a", "(ILandroid/os/Bundle;)V", "GetA_ILandroid_os_Bundle_Handler")]
+		public abstract void A (int p0, global::Android.OS.Bundle? p1);
+
+		[global::Android.Runtime.Register ("b", "(Landroid/os/Bundle;)V", "GetB_Landroid_os_Bundle_Handler")]
+		public abstract void B (global::Android.OS.Bundle? p0);
 
 		internal static nint class_ref {
 			get {
@@ -214,6 +226,54 @@ namespace Com.MitaZo
 		/// Every member lookup in this class goes through _members, so the Java class name here
 		/// must match the registered one.
 		/// </summary>
+#pragma warning disable 0169
+		static Delegate GetA_Landroid_os_Bundle_Handler ()
+		{
+			if (cb_a_Landroid_os_Bundle_ == null)
+				cb_a_Landroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_A_Landroid_os_Bundle_);
+			return cb_a_Landroid_os_Bundle_;
+		}
+
+		static void n_A_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.MitaZo.MetricaServiceStub __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.MetricaServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.OS.Bundle p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.A (p0);
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetA_ILandroid_os_Bundle_Handler ()
+		{
+			if (cb_a_ILandroid_os_Bundle_ == null)
+				cb_a_ILandroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIL_V) n_A_ILandroid_os_Bundle_);
+			return cb_a_ILandroid_os_Bundle_;
+		}
+
+		static void n_A_ILandroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+		{
+			global::Com.MitaZo.MetricaServiceStub __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.MetricaServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.OS.Bundle p1 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			__this.A (p0, p1);
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetB_Landroid_os_Bundle_Handler ()
+		{
+			if (cb_b_Landroid_os_Bundle_ == null)
+				cb_b_Landroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_B_Landroid_os_Bundle_);
+			return cb_b_Landroid_os_Bundle_;
+		}
+
+		static void n_B_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.MitaZo.MetricaServiceStub __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.MetricaServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.OS.Bundle p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.B (p0);
+		}
+#pragma warning restore 0169
+
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/metrica/IMetricaService$Stub", typeof (MetricaServiceStub));
 
 		/// <summary>
@@ -225,6 +285,9 @@ namespace Com.MitaZo
 			static Delegate? cb_asBinder;
 			static Delegate? cb_reportData_Landroid_os_Bundle_;
 			static Delegate? cb_reportEvent_Ljava_lang_String_ILjava_lang_String_Landroid_os_Bundle_;
+			static Delegate? cb_a_Landroid_os_Bundle_;
+			static Delegate? cb_a_ILandroid_os_Bundle_;
+			static Delegate? cb_b_Landroid_os_Bundle_;
 #pragma warning disable 0169
 			static Delegate GetAsBinderHandler ()
 			{
@@ -323,6 +386,91 @@ namespace Com.MitaZo
 			/// This is keyed to the nested Java class, so calls resolve against the proxy rather
 			/// than against the stub.
 			/// </summary>
+#pragma warning disable 0169
+			static Delegate GetA_Landroid_os_Bundle_Handler ()
+			{
+				if (cb_a_Landroid_os_Bundle_ == null)
+					cb_a_Landroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_A_Landroid_os_Bundle_);
+				return cb_a_Landroid_os_Bundle_;
+			}
+
+			static void n_A_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Com.MitaZo.MetricaServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.MetricaServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Android.OS.Bundle? p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.A (p0);
+			}
+#pragma warning restore 0169
+
+			[global::Android.Runtime.Register ("a", "(Landroid/os/Bundle;)V", "GetA_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void A (global::Android.OS.Bundle? p0)
+			{
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p0)!.Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod ("a.(Landroid/os/Bundle;)V", this, __args);
+				} finally {
+					GC.KeepAlive (p0);
+				}
+			}
+
+#pragma warning disable 0169
+			static Delegate GetA_ILandroid_os_Bundle_Handler ()
+			{
+				if (cb_a_ILandroid_os_Bundle_ == null)
+					cb_a_ILandroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIL_V) n_A_ILandroid_os_Bundle_);
+				return cb_a_ILandroid_os_Bundle_;
+			}
+
+			static void n_A_ILandroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+			{
+				global::Com.MitaZo.MetricaServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.MetricaServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Android.OS.Bundle? p1 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p1, JniHandleOwnership.DoNotTransfer);
+				__this.A (p0, p1);
+			}
+#pragma warning restore 0169
+
+			[global::Android.Runtime.Register ("a", "(ILandroid/os/Bundle;)V", "GetA_ILandroid_os_Bundle_Handler")]
+			public virtual unsafe void A (int p0, global::Android.OS.Bundle? p1)
+			{
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+					__args [0] = new JniArgumentValue (p0);
+					__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p1)!.Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod ("a.(ILandroid/os/Bundle;)V", this, __args);
+				} finally {
+					GC.KeepAlive (p1);
+				}
+			}
+
+#pragma warning disable 0169
+			static Delegate GetB_Landroid_os_Bundle_Handler ()
+			{
+				if (cb_b_Landroid_os_Bundle_ == null)
+					cb_b_Landroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_B_Landroid_os_Bundle_);
+				return cb_b_Landroid_os_Bundle_;
+			}
+
+			static void n_B_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Com.MitaZo.MetricaServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.MetricaServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Android.OS.Bundle? p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.B (p0);
+			}
+#pragma warning restore 0169
+
+			[global::Android.Runtime.Register ("b", "(Landroid/os/Bundle;)V", "GetB_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void B (global::Android.OS.Bundle? p0)
+			{
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p0)!.Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod ("b.(Landroid/os/Bundle;)V", this, __args);
+				} finally {
+					GC.KeepAlive (p0);
+				}
+			}
+
 			private static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/metrica/IMetricaService$Stub$Proxy", typeof (Proxy));
 
 			internal static nint class_ref {

@@ -60,6 +60,43 @@ namespace Com.MitaZo
 			}
 		}
 
+		[global::Android.Runtime.Register ("a", "(Landroid/os/Bundle;)V", "GetA_Landroid_os_Bundle_Handler")]
+		public override unsafe void A (global::Android.OS.Bundle? p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p0)!.Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("a.(Landroid/os/Bundle;)V", this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		[global::Android.Runtime.Register ("a", "(ILandroid/os/Bundle;)V", "GetA_ILandroid_os_Bundle_Handler")]
+		public override unsafe void A (int p0, global::Android.OS.Bundle? p1)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p1)!.Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("a.(ILandroid/os/Bundle;)V", this, __args);
+			} finally {
+				GC.KeepAlive (p1);
+			}
+		}
+
+		[global::Android.Runtime.Register ("b", "(Landroid/os/Bundle;)V", "GetB_Landroid_os_Bundle_Handler")]
+		public override unsafe void B (global::Android.OS.Bundle? p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p0)!.Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("b.(Landroid/os/Bundle;)V", this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
 		/// <summary>
 		/// This has its own members keyed to the invoker, so ThresholdType reports this type
 		/// instead of the abstract base.

@@ -10,19 +10,21 @@ namespace MitaZoTests;
 /// <summary>Reads what the Java stand-in's reporter of an API key keeps and has sent, bound like the library's classes.</summary>
 static class Reports
 {
-	static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/metrica/impl/Reporter", typeof (Java.Lang.Object));
-
-	static unsafe List<JsonElement> Read (string encodedMember, string apiKey)
+	/// <summary>The strings that a static method of a Java stand-in class returns as a list.</summary>
+	public static unsafe IList<string> Strings (string javaClass, string encodedMember, string arg = null)
 	{
-		var key = JNIEnv.NewString (apiKey);
+		var members = new XAPeerMembers (javaClass, typeof (Java.Lang.Object));
+		var native_arg = JNIEnv.NewString (arg);
 		try {
-			var arg = new JniArgumentValue (key);
-			var lines = JavaList<string>.FromJniHandle (_members.StaticMethods.InvokeObjectMethod (encodedMember, &arg).Handle, JniHandleOwnership.TransferLocalRef);
-			return lines.Select (l => JsonDocument.Parse (l).RootElement).ToList ();
+			var args = new JniArgumentValue (native_arg);
+			return JavaList<string>.FromJniHandle (members.StaticMethods.InvokeObjectMethod (encodedMember, &args).Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
-			JNIEnv.DeleteLocalRef (key);
+			JNIEnv.DeleteLocalRef (native_arg);
 		}
 	}
+
+	static List<JsonElement> Read (string encodedMember, string apiKey)
+		=> Strings ("com/yandex/metrica/impl/Reporter", encodedMember, apiKey).Select (l => JsonDocument.Parse (l).RootElement).ToList ();
 
 	public static List<JsonElement> Buffered (string apiKey) => Read ("buffered.(Ljava/lang/String;)Ljava/util/List;", apiKey);
 

@@ -2,9 +2,11 @@
 package android.app;
 
 import android.content.Context;
+import android.content.res.Resources;
 
 public class Application extends Context {
     private static final Application INSTANCE = new Application();
+    private final Resources resources = new Resources();
 
     public static Application getInstance() {
         return INSTANCE;
@@ -13,5 +15,10 @@ public class Application extends Context {
     @Override
     public String getPackageName() {
         return "com.example.app";
+    }
+
+    @Override
+    public Resources getResources() {
+        return resources;
     }
 }

@@ -3,6 +3,7 @@ package android.app;
 
 import android.content.Context;
 import android.content.Intent;
+import android.content.res.Resources;
 import android.os.IBinder;
 
 public abstract class Service extends Context {
@@ -11,5 +12,10 @@ public abstract class Service extends Context {
     @Override
     public String getPackageName() {
         return Application.getInstance().getPackageName();
+    }
+
+    @Override
+    public Resources getResources() {
+        return Application.getInstance().getResources();
     }
 }
