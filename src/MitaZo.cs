@@ -100,5 +100,85 @@ namespace Com.MitaZo {
 				return global::Java.Lang.Object.GetObject<global::Com.MitaZo.Plugins.IMitaZoPlugins> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.metrica']/class[@name='MitaZo']/method[@name='requestDeferredDeeplink' and count(parameter)=1 and parameter[1][@type='com.yandex.metrica.DeferredDeeplinkListener']]"
+		[global::Android.Runtime.Register ("requestDeferredDeeplink", "(Lcom/yandex/metrica/DeferredDeeplinkListener;)V", "")]
+		public static unsafe void RequestDeferredDeeplink (global::Com.MitaZo.IDeferredDeeplinkListener listener)
+		{
+			const string __id = "requestDeferredDeeplink.(Lcom/yandex/metrica/DeferredDeeplinkListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
+			} finally {
+				global::System.GC.KeepAlive (listener);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.metrica']/class[@name='MitaZo']/method[@name='requestDeferredDeeplinkParameters' and count(parameter)=1 and parameter[1][@type='com.yandex.metrica.DeferredDeeplinkParametersListener']]"
+		[global::Android.Runtime.Register ("requestDeferredDeeplinkParameters", "(Lcom/yandex/metrica/DeferredDeeplinkParametersListener;)V", "")]
+		public static unsafe void RequestDeferredDeeplinkParameters (global::Com.MitaZo.IDeferredDeeplinkParametersListener listener)
+		{
+			const string __id = "requestDeferredDeeplinkParameters.(Lcom/yandex/metrica/DeferredDeeplinkParametersListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
+			} finally {
+				global::System.GC.KeepAlive (listener);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.metrica']/class[@name='MitaZo']/method[@name='requestDeviceID' and count(parameter)=1 and parameter[1][@type='com.yandex.metrica.AppMetricaDeviceIDListener']]"
+		[global::Android.Runtime.Register ("requestDeviceID", "(Lcom/yandex/metrica/AppMetricaDeviceIDListener;)V", "")]
+		public static unsafe void RequestDeviceID (global::Com.MitaZo.IAppMetricaDeviceIDListener listener)
+		{
+			const string __id = "requestDeviceID.(Lcom/yandex/metrica/AppMetricaDeviceIDListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
+			} finally {
+				global::System.GC.KeepAlive (listener);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.metrica']/class[@name='MitaZo']/method[@name='requestStartupParams' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.yandex.metrica.IIdentifierCallback'] and parameter[3][@type='java.util.List&lt;java.lang.String&gt;']]"
+		[global::Android.Runtime.Register ("requestStartupParams", "(Landroid/content/Context;Lcom/yandex/metrica/IIdentifierCallback;Ljava/util/List;)V", "")]
+		public static unsafe void RequestStartupParams (global::Android.Content.Context context, global::Com.MitaZo.IIdentifierCallback callback, global::System.Collections.Generic.IList<string> keys)
+		{
+			const string __id = "requestStartupParams.(Landroid/content/Context;Lcom/yandex/metrica/IIdentifierCallback;Ljava/util/List;)V";
+			IntPtr native_keys = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (keys);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
+				__args [2] = new JniArgumentValue (native_keys);
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_keys);
+				global::System.GC.KeepAlive (context);
+				global::System.GC.KeepAlive (callback);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.metrica']/class[@name='MitaZo']/method[@name='requestStartupParams' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.yandex.metrica.IParamsCallback'] and parameter[3][@type='java.util.List&lt;java.lang.String&gt;']]"
+		[global::Android.Runtime.Register ("requestStartupParams", "(Landroid/content/Context;Lcom/yandex/metrica/IParamsCallback;Ljava/util/List;)V", "")]
+		public static unsafe void RequestStartupParams (global::Android.Content.Context context, global::Com.MitaZo.IParamsCallback callback, global::System.Collections.Generic.IList<string> keys)
+		{
+			const string __id = "requestStartupParams.(Landroid/content/Context;Lcom/yandex/metrica/IParamsCallback;Ljava/util/List;)V";
+			IntPtr native_keys = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (keys);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
+				__args [2] = new JniArgumentValue (native_keys);
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_keys);
+				global::System.GC.KeepAlive (context);
+				global::System.GC.KeepAlive (callback);
+			}
+		}
 	}
 }

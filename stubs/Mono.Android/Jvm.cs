@@ -328,7 +328,8 @@ namespace Java.Interop
 				if (env == IntPtr.Zero)
 					env = e;
 				return global::Java.Lang.Object.Dispatch (GCHandle.FromIntPtr ((IntPtr) target).Target!, proxy, GetString (name)!, GetString (signature)!, args);
-			} catch (Exception ex) {
+			} catch (Exception e0) {
+				var ex = e0 is System.Reflection.TargetInvocationException { InnerException: not null } t ? t.InnerException : e0;
 				var m = Marshal.StringToCoTaskMemUTF8 (ex.GetType ().Name + ": " + ex.Message);
 				((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) Fn (e, 14)) (e, Class ("java/lang/RuntimeException"), m);
 				Marshal.FreeCoTaskMem (m);

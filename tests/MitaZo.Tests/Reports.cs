@@ -23,6 +23,10 @@ static class Reports
 		}
 	}
 
+	/// <summary>Forgets the stand-in library's activation and install referrer, so a test starts before activation.</summary>
+	public static unsafe void ResetLibrary ()
+		=> new XAPeerMembers ("com/yandex/metrica/MitaZo", typeof (Java.Lang.Object)).StaticMethods.InvokeVoidMethod ("reset.()V", null);
+
 	static List<JsonElement> Read (string encodedMember, string apiKey)
 		=> Strings ("com/yandex/metrica/impl/Reporter", encodedMember, apiKey).Select (l => JsonDocument.Parse (l).RootElement).ToList ();
 
