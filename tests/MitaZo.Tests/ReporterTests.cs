@@ -10,7 +10,7 @@ public class ReporterTests
 {
 	static readonly Android.Content.Context Context = Android.App.Application.Context;
 
-	static IReporter Main (string apiKey, Func<MitaZoConfig.Builder, MitaZoConfig.Builder> configure = null)
+	static IReporter Activated (string apiKey, Func<MitaZoConfig.Builder, MitaZoConfig.Builder> configure = null)
 	{
 		var builder = MitaZoConfig.NewConfigBuilder (apiKey);
 		MitaZo.Activate (Context, (configure?.Invoke (builder) ?? builder).Build ());
@@ -20,7 +20,7 @@ public class ReporterTests
 	[Fact]
 	public void SecondReporterFollowsItsOwnConfigAndKeepsItsReportsApart ()
 	{
-		var main = Main ("main-j3");
+		var main = Activated ("main-j3");
 		var config = ReporterConfig.NewConfigBuilder ("second-j3").WithLogs ().WithSessionTimeout (20).WithMaxReportsInDatabaseCount (50)
 			.WithStatisticsSending (true).WithUserProfileID ("u-2").Build ();
 		Assert.Equal ("second-j3", config.ApiKey);
@@ -45,7 +45,7 @@ public class ReporterTests
 	[Fact]
 	public void MainReporterKeepsEveryReportWithItsValuesAndSendsThem ()
 	{
-		var reporter = Main ("main-j4", b => b.WithLogs ().WithSessionTimeout (25).WithUserProfileID ("first-user"));
+		var reporter = Activated ("main-j4", b => b.WithLogs ().WithSessionTimeout (25).WithUserProfileID ("first-user"));
 		reporter.ReportEvent ("start", "{\"level\":3}");
 		reporter.PauseSession ();
 		reporter.ReportError ("crash-id", "it broke", new Java.Lang.Throwable ("boom"));
@@ -78,7 +78,7 @@ public class ReporterTests
 	[Fact]
 	public void TheSevenECommerceEventsAreReportedWithTheirValues ()
 	{
-		var reporter = Main ("main-j5");
+		var reporter = Activated ("main-j5");
 		var provider = new ECommerceEventProvider ();
 		var screen = new ECommerceScreen ("catalog");
 		var product = ECommerceTests.Product ();
@@ -111,7 +111,7 @@ public class ReporterTests
 	[Fact]
 	public void AProfileIsReportedWithEachUpdate ()
 	{
-		var reporter = Main ("main-j6");
+		var reporter = Activated ("main-j6");
 		var calendar = Java.Util.Calendar.Instance;
 		calendar.Set (1990, 0, 2);
 		reporter.ReportUserProfile (UserProfile.NewBuilder ()
@@ -134,7 +134,7 @@ public class ReporterTests
 	[Fact]
 	public void BufferKeepsTheNewestReportsUpToTheConfiguredCount ()
 	{
-		var reporter = Main ("main-cap", b => b.WithMaxReportsInDatabaseCount (2));
+		var reporter = Activated ("main-cap", b => b.WithMaxReportsInDatabaseCount (2));
 		reporter.ReportEvent ("one");
 		reporter.ReportEvent ("two");
 		reporter.ReportEvent ("three");
@@ -144,7 +144,7 @@ public class ReporterTests
 	[Fact]
 	public void WithStatisticsSendingOffNothingIsSent ()
 	{
-		var reporter = Main ("main-off", b => b.WithStatisticsSending (false));
+		var reporter = Activated ("main-off", b => b.WithStatisticsSending (false));
 		reporter.ReportEvent ("kept");
 		reporter.SendEventsBuffer ();
 		Assert.Empty (Reports.Sent ("main-off"));

@@ -13,11 +13,6 @@ public class Application extends Context {
     }
 
     @Override
-    public String getPackageName() {
-        return "com.example.app";
-    }
-
-    @Override
     public Resources getResources() {
         return resources;
     }

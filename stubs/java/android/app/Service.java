@@ -10,11 +10,6 @@ public abstract class Service extends Context {
     public abstract IBinder onBind(Intent intent);
 
     @Override
-    public String getPackageName() {
-        return Application.getInstance().getPackageName();
-    }
-
-    @Override
     public Resources getResources() {
         return Application.getInstance().getResources();
     }

@@ -1,10 +1,8 @@
-// Stand-in for Android's Context: what the library's stand-in asks of the app's context.
+// Stand-in for Android's Context: the resources the library stand-in reads from the app context.
 package android.content;
 
 import android.content.res.Resources;
 
 public abstract class Context {
-    public abstract String getPackageName();
-
     public abstract Resources getResources();
 }
