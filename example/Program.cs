@@ -16,5 +16,5 @@ Console.WriteLine ($"config as JSON {config.ToJson ()}");
 
 var reporter = MitaZo.GetReporter (context, "example-api-key");
 reporter.ReportEvent ("example_started", "{\"step\":1}");
-reporter.ReportRevenue (Revenue.NewBuilder (4.99, "EUR")!.Build ());
+reporter.ReportRevenue (Revenue.NewBuilder (4.99, "EUR")!.Build ()!);
 reporter.SendEventsBuffer ();

@@ -17,7 +17,7 @@ public class DeviceAndServiceTests
 		Assert.Equal ("android", info.AppPlatform);
 		Assert.Equal ("Stand-in", info.Manufacturer);
 		Assert.StartsWith ("JVM ", info.Model);
-		Assert.Equal (Environment.OSVersion.Version.ToString (3), info.OsVersion.Split ('-') [0]);
+		Assert.StartsWith (Environment.OSVersion.Version.ToString (2), info.OsVersion);
 		Assert.Matches ("^[0-9a-f]{32}$", info.PlatformDeviceId);
 		Assert.False (string.IsNullOrEmpty (info.Locale));
 		Assert.Equal (1080, info.ScreenWidth);

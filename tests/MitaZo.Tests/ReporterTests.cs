@@ -155,14 +155,16 @@ public class ReporterTests
 	}
 
 	[Fact]
-	public void ErrorFormsAndEventAttributesCarryEveryValue ()
+	public void ErrorFormsAndEventAttributesCarryEveryValueWithDefaultsWhereUnset ()
 	{
 		var reporter = MitaZo.GetReporter (Context, "forms");
 		reporter.ReportError ("only message", new Java.Lang.Throwable ("cause"));
 		reporter.ReportError ("id-2", "message two");
 		reporter.ReportEvent ("buy", new Dictionary<string, Java.Lang.Object> { ["count"] = new Java.Lang.Integer (3), ["gift"] = new Java.Lang.Boolean (false) });
 
-		var values = Reports.Buffered ("forms").Select (r => r.Values ()).ToList ();
+		var reports = Reports.Buffered ("forms");
+		Assert.Equal (MitaZoDefaultValues.DefaultSessionTimeoutSeconds.ToString (), reports [0].Text ("sessionTimeout"));
+		var values = reports.Select (r => r.Values ()).ToList ();
 		Assert.Equal ("only message", values [0].Text ("message"));
 		Assert.Equal ("cause", values [0].Text ("exception", "message"));
 		Assert.False (values [0].TryGetProperty ("identifier", out _));
