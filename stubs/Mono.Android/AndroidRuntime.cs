@@ -146,10 +146,8 @@ namespace Android.Runtime
 			if (typeof (IJavaObject).IsAssignableFrom (type))
 				return Java.Lang.Object.GetObject (handle, JniHandleOwnership.TransferLocalRef, type);
 			// object: strings as strings, lists and maps as managed copies, anything else as its peer.
-			switch (Jvm.ClassNameOf (handle)) {
-			case "java/lang/String":
+			if (Jvm.IsInstanceOf (handle, Jvm.Class ("java/lang/String")))
 				return JNIEnv.GetString (handle, JniHandleOwnership.TransferLocalRef);
-			}
 			if (Jvm.IsInstanceOf (handle, Jvm.Class ("java/util/List")))
 				return JavaList.FromJniHandle (handle, JniHandleOwnership.TransferLocalRef);
 			if (Jvm.IsInstanceOf (handle, Jvm.Class ("java/util/Map")))

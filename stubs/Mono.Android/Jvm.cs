@@ -306,7 +306,6 @@ namespace Java.Interop
 		// Java calling managed code: ManagedPeer.dispatch is bound here.
 		static void RegisterDispatcher (IntPtr e)
 		{
-			env = e;
 			var klass = FindClass ("mono/android/ManagedPeer");
 			var name = Marshal.StringToCoTaskMemUTF8 ("dispatch");
 			var sig = Marshal.StringToCoTaskMemUTF8 ("(JLjava/lang/Object;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/Object;)Ljava/lang/Object;");
