@@ -43,29 +43,6 @@ namespace Com.MitaZo {
 
 		internal AppMetricaDeviceIDListenerReason (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/yandex/metrica/AppMetricaDeviceIDListener$Reason;", "")]
-		public static unsafe global::Com.MitaZo.AppMetricaDeviceIDListenerReason? ValueOf (string? p0)
-		{
-			const string __id = "valueOf.(Ljava/lang/String;)Lcom/yandex/metrica/AppMetricaDeviceIDListener$Reason;";
-			IntPtr native_p0 = JNIEnv.NewString (p0);
-			try {
-				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.MitaZo.AppMetricaDeviceIDListenerReason> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
-			}
-		}
-
-		[Register ("values", "()[Lcom/yandex/metrica/AppMetricaDeviceIDListener$Reason;", "")]
-		public static unsafe global::Com.MitaZo.AppMetricaDeviceIDListenerReason?[]? Values ()
-		{
-			const string __id = "values.()[Lcom/yandex/metrica/AppMetricaDeviceIDListener$Reason;";
-			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return (global::Com.MitaZo.AppMetricaDeviceIDListenerReason?[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.MitaZo.AppMetricaDeviceIDListenerReason));
-		}
-
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/metrica/AppMetricaDeviceIDListener$Reason", typeof (AppMetricaDeviceIDListenerReason));
 	}
 
@@ -116,29 +93,6 @@ namespace Com.MitaZo {
 		}
 
 		internal DeferredDeeplinkListenerError (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/yandex/metrica/DeferredDeeplinkListener$Error;", "")]
-		public static unsafe global::Com.MitaZo.DeferredDeeplinkListenerError? ValueOf (string? p0)
-		{
-			const string __id = "valueOf.(Ljava/lang/String;)Lcom/yandex/metrica/DeferredDeeplinkListener$Error;";
-			IntPtr native_p0 = JNIEnv.NewString (p0);
-			try {
-				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.MitaZo.DeferredDeeplinkListenerError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
-			}
-		}
-
-		[Register ("values", "()[Lcom/yandex/metrica/DeferredDeeplinkListener$Error;", "")]
-		public static unsafe global::Com.MitaZo.DeferredDeeplinkListenerError?[]? Values ()
-		{
-			const string __id = "values.()[Lcom/yandex/metrica/DeferredDeeplinkListener$Error;";
-			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return (global::Com.MitaZo.DeferredDeeplinkListenerError?[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.MitaZo.DeferredDeeplinkListenerError));
-		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/metrica/DeferredDeeplinkListener$Error", typeof (DeferredDeeplinkListenerError));
 	}
@@ -191,29 +145,6 @@ namespace Com.MitaZo {
 
 		internal DeferredDeeplinkParametersListenerError (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/yandex/metrica/DeferredDeeplinkParametersListener$Error;", "")]
-		public static unsafe global::Com.MitaZo.DeferredDeeplinkParametersListenerError? ValueOf (string? p0)
-		{
-			const string __id = "valueOf.(Ljava/lang/String;)Lcom/yandex/metrica/DeferredDeeplinkParametersListener$Error;";
-			IntPtr native_p0 = JNIEnv.NewString (p0);
-			try {
-				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.MitaZo.DeferredDeeplinkParametersListenerError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
-			}
-		}
-
-		[Register ("values", "()[Lcom/yandex/metrica/DeferredDeeplinkParametersListener$Error;", "")]
-		public static unsafe global::Com.MitaZo.DeferredDeeplinkParametersListenerError?[]? Values ()
-		{
-			const string __id = "values.()[Lcom/yandex/metrica/DeferredDeeplinkParametersListener$Error;";
-			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return (global::Com.MitaZo.DeferredDeeplinkParametersListenerError?[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.MitaZo.DeferredDeeplinkParametersListenerError));
-		}
-
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/metrica/DeferredDeeplinkParametersListener$Error", typeof (DeferredDeeplinkParametersListenerError));
 	}
 
@@ -256,29 +187,6 @@ namespace Com.MitaZo {
 
 		internal IdentifierCallbackReason (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/yandex/metrica/IIdentifierCallback$Reason;", "")]
-		public static unsafe global::Com.MitaZo.IdentifierCallbackReason? ValueOf (string? p0)
-		{
-			const string __id = "valueOf.(Ljava/lang/String;)Lcom/yandex/metrica/IIdentifierCallback$Reason;";
-			IntPtr native_p0 = JNIEnv.NewString (p0);
-			try {
-				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.MitaZo.IdentifierCallbackReason> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
-			}
-		}
-
-		[Register ("values", "()[Lcom/yandex/metrica/IIdentifierCallback$Reason;", "")]
-		public static unsafe global::Com.MitaZo.IdentifierCallbackReason?[]? Values ()
-		{
-			const string __id = "values.()[Lcom/yandex/metrica/IIdentifierCallback$Reason;";
-			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return (global::Com.MitaZo.IdentifierCallbackReason?[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.MitaZo.IdentifierCallbackReason));
-		}
-
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/metrica/IIdentifierCallback$Reason", typeof (IdentifierCallbackReason));
 	}
 
@@ -320,29 +228,6 @@ namespace Com.MitaZo {
 		}
 
 		internal ParamsCallbackReason (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/yandex/metrica/IParamsCallback$Reason;", "")]
-		public static unsafe global::Com.MitaZo.ParamsCallbackReason? ValueOf (string? p0)
-		{
-			const string __id = "valueOf.(Ljava/lang/String;)Lcom/yandex/metrica/IParamsCallback$Reason;";
-			IntPtr native_p0 = JNIEnv.NewString (p0);
-			try {
-				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.MitaZo.ParamsCallbackReason> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
-			}
-		}
-
-		[Register ("values", "()[Lcom/yandex/metrica/IParamsCallback$Reason;", "")]
-		public static unsafe global::Com.MitaZo.ParamsCallbackReason?[]? Values ()
-		{
-			const string __id = "values.()[Lcom/yandex/metrica/IParamsCallback$Reason;";
-			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return (global::Com.MitaZo.ParamsCallbackReason?[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.MitaZo.ParamsCallbackReason));
-		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/metrica/IParamsCallback$Reason", typeof (ParamsCallbackReason));
 	}

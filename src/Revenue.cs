@@ -82,24 +82,8 @@ namespace Com.MitaZo {
 
 			protected Builder (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			static Delegate? cb_build;
-#pragma warning disable 0169
-			static Delegate GetBuildHandler ()
-			{
-				if (cb_build == null)
-					cb_build = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_Build);
-				return cb_build;
-			}
-
-			static IntPtr n_Build (IntPtr jnienv, IntPtr native__this)
-			{
-				global::Com.MitaZo.Revenue.Builder __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.Revenue.Builder> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Build ());
-			}
-#pragma warning restore 0169
-
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.metrica']/class[@name='Revenue.Builder']/method[@name='build' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("build", "()Lcom/yandex/metrica/Revenue;", "GetBuildHandler")]
+			[global::Android.Runtime.Register ("build", "()Lcom/yandex/metrica/Revenue;", "")]
 			public virtual unsafe global::Com.MitaZo.Revenue? Build ()
 			{
 				const string __id = "build.()Lcom/yandex/metrica/Revenue;";

@@ -222,10 +222,6 @@ namespace Com.MitaZo
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Every member lookup in this class goes through _members, so the Java class name here
-		/// must match the registered one.
-		/// </summary>
 #pragma warning disable 0169
 		static Delegate GetA_Landroid_os_Bundle_Handler ()
 		{
@@ -274,6 +270,10 @@ namespace Com.MitaZo
 		}
 #pragma warning restore 0169
 
+		/// <summary>
+		/// Every member lookup in this class goes through _members, so the Java class name here
+		/// must match the registered one.
+		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/metrica/IMetricaService$Stub", typeof (MetricaServiceStub));
 
 		/// <summary>
@@ -382,10 +382,6 @@ namespace Com.MitaZo
 				}
 			}
 
-			/// <summary>
-			/// This is keyed to the nested Java class, so calls resolve against the proxy rather
-			/// than against the stub.
-			/// </summary>
 #pragma warning disable 0169
 			static Delegate GetA_Landroid_os_Bundle_Handler ()
 			{
@@ -471,6 +467,10 @@ namespace Com.MitaZo
 				}
 			}
 
+			/// <summary>
+			/// This is keyed to the nested Java class, so calls resolve against the proxy rather
+			/// than against the stub.
+			/// </summary>
 			private static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/metrica/IMetricaService$Stub$Proxy", typeof (Proxy));
 
 			internal static nint class_ref {

@@ -6,10 +6,10 @@ using System.Diagnostics;
 
 namespace Com.MitaZo.Ecommerce
 {
-    [global::Android.Runtime.Register ("com/yandex/metrica/ecommerce/ECommerceEvent", DoNotGenerateAcw=true)]
     /// <summary>
     /// Made by ECommerceEventProvider and reported by IReporter.ReportECommerce; an app makes none itself.
     /// </summary>
+    [global::Android.Runtime.Register ("com/yandex/metrica/ecommerce/ECommerceEvent", DoNotGenerateAcw=true)]
     public partial class ECommerceEvent : global::Java.Lang.Object
     {
         internal static new IntPtr class_ref {

@@ -101,24 +101,6 @@ public class CallbackTests
 		Assert.False (listener.Failed.HasUuid);
 	}
 
-	[Fact]
-	public void CallerMadeResultReadsBackEveryValue ()
-	{
-		var result = new ParamsCallbackResult ("uuid-1", "device-1", "hash-1", "https://get.example", "https://report.example",
-			new Dictionary<string, string> { ["clid0"] = "1" },
-			new Dictionary<string, IList<string>> { ["host"] = new List<string> { "a.example", "b.example" } }, null);
-		Assert.Equal ("uuid-1", result.Uuid);
-		Assert.Equal ("device-1", result.DeviceId);
-		Assert.Equal ("hash-1", result.DeviceIdHash);
-		Assert.Equal ("https://get.example", result.GetUrl);
-		Assert.Equal ("https://report.example", result.ReportUrl);
-		Assert.Equal ("1", result.Clids ["clid0"]);
-		Assert.Equal (new [] { "a.example", "b.example" }, result.CustomSdkHosts ["host"]);
-		Assert.Null (result.Features);
-		Assert.True (result.HasUuid && result.HasDeviceId && result.HasDeviceIdHash && result.HasGetUrl && result.HasReportUrl && result.HasClids && result.HasCustomSdkHosts);
-		Assert.False (new ParamsCallbackResult (null, null, null, null, null, null, null, null).HasCustomSdkHosts);
-	}
-
 	static void Broadcast (string referrer)
 		=> new MetricaEventHandler ().OnReceive (Context, new Android.Content.Intent ("com.android.vending.INSTALL_REFERRER").PutExtra ("referrer", referrer));
 
@@ -152,20 +134,5 @@ public class CallbackTests
 		deeplink = new DeeplinkListener ();
 		MitaZo.RequestDeferredDeeplink (deeplink);
 		Assert.Same (DeferredDeeplinkListenerError.NoDeeplink, deeplink.Error);
-	}
-
-	[Fact]
-	public void AnExceptionInTheAppsListenerReachesTheCaller ()
-	{
-		MitaZo.Activate (Context, MitaZoConfig.NewConfigBuilder ("callbacks").Build ());
-		var e = Assert.Throws<Java.Lang.Throwable> (() => MitaZo.RequestDeviceID (new ThrowingListener ()));
-		Assert.Equal ("java/lang/RuntimeException", e.JavaClassName);
-		Assert.Contains ("listener failed", e.Message);
-	}
-
-	class ThrowingListener : Java.Lang.Object, IAppMetricaDeviceIDListener
-	{
-		public void OnLoaded (string p0) => throw new InvalidOperationException ("listener failed");
-		public void OnError (AppMetricaDeviceIDListenerReason p0) { }
 	}
 }

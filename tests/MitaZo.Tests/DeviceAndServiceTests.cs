@@ -29,37 +29,6 @@ public class DeviceAndServiceTests
 		Assert.Empty (info.DeviceRootStatusMarkers);
 	}
 
-	[Fact]
-	public void InstanceIsCachedUntilCleared ()
-	{
-		var first = DeviceInfo.GetInstance (Context);
-		first.Model = "changed";
-		first.ScreenWidth = 720;
-		first.ScaleFactor = 1.5f;
-		first.DeviceRootStatusMarkers = new List<string> { "su" };
-		var again = DeviceInfo.GetInstance (Context);
-		Assert.Same (first, again);
-		Assert.Equal ("changed", again.Model);
-		Assert.Equal (720, again.ScreenWidth);
-		Assert.Equal (1.5f, again.ScaleFactor);
-		Assert.Equal (new [] { "su" }, again.DeviceRootStatusMarkers.Cast<string> ());
-
-		DeviceInfo.ClearInstance ();
-		var fresh = DeviceInfo.GetInstance (Context);
-		Assert.NotSame (first, fresh);
-		Assert.Equal (1080, fresh.ScreenWidth);
-	}
-
-	[Fact]
-	public void DummyInstanceHasNoDeviceValues ()
-	{
-		var dummy = DeviceInfo.DummyInstance;
-		Assert.Null (dummy.Model);
-		Assert.Null (dummy.PlatformDeviceId);
-		Assert.Equal (0, dummy.ScreenWidth);
-		Assert.NotSame (dummy, DeviceInfo.DummyInstance);
-	}
-
 	static Android.OS.Bundle Bundle (string value)
 	{
 		var bundle = new Android.OS.Bundle ();

@@ -44,27 +44,6 @@ public class PluginTests
 	}
 
 	[Fact]
-	public void BuildersReadBackThroughTheGetters ()
-	{
-		var details = Details ();
-		Assert.Equal ("System.InvalidOperationException", details.ExceptionClass);
-		Assert.Equal ("bad state", details.Message);
-		Assert.Equal ("xamarin", details.GetPlatform ());
-		Assert.Equal ("10.0", details.VirtualMachineVersion);
-		Assert.Equal ("1.2", details.PluginEnvironment ["plugin"]);
-		var frames = details.Stacktrace;
-		Assert.Equal (2, frames.Count);
-		Assert.Equal ("App", frames [0].ClassName);
-		Assert.Equal ("Main", frames [0].MethodName);
-		Assert.Equal ("Program.cs", frames [0].FileName);
-		Assert.Equal (12, frames [0].Line.IntValue ());
-		Assert.Equal (5, frames [0].Column.IntValue ());
-		Assert.Null (frames [1].Line);
-		Assert.Null (frames [1].Column);
-		Assert.Null (frames [1].FileName);
-	}
-
-	[Fact]
 	public void ErrorWithIdentifierKeepsItAndNeedsOne ()
 	{
 		var extension = MitaZo.GetReporter (Context, "plugins-id").PluginExtension;

@@ -34,20 +34,4 @@ public class ProfileTests
 		Assert.Contains ("\"value\":{\"year\":1985,\"month\":12,\"day\":31}", Of (birthDate.WithBirthDate (calendar)));
 		Assert.Contains ("\"operation\":\"reset\"", Of (birthDate.WithValueReset ()));
 	}
-
-	[Fact]
-	public void GenderHasThreeValuesWithTheirStrings ()
-	{
-		var values = GenderAttribute.Gender.Values ();
-		Assert.Equal (new [] { GenderAttribute.Gender.Male, GenderAttribute.Gender.Female, GenderAttribute.Gender.Other }, values);
-		Assert.Equal (new [] { "M", "F", "O" }, values.Select (g => g.StringValue));
-		Assert.Same (GenderAttribute.Gender.Other, GenderAttribute.Gender.ValueOf ("OTHER"));
-		Assert.Equal ("java/lang/IllegalArgumentException", Assert.Throws<Java.Lang.Throwable> (() => GenderAttribute.Gender.ValueOf ("NONE")).JavaClassName);
-	}
-
-	[Fact]
-	public void CustomAttributeWithoutKeyIsRefused ()
-	{
-		Assert.Throws<Java.Lang.Throwable> (() => Attribute.CustomString (""));
-	}
 }

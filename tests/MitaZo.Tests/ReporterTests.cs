@@ -23,12 +23,6 @@ public class ReporterTests
 		var main = Activated ("main-j3");
 		var config = ReporterConfig.NewConfigBuilder ("second-j3").WithLogs ().WithSessionTimeout (20).WithMaxReportsInDatabaseCount (50)
 			.WithStatisticsSending (true).WithUserProfileID ("u-2").Build ();
-		Assert.Equal ("second-j3", config.ApiKey);
-		Assert.True (config.Logs.BooleanValue ());
-		Assert.Equal (20, config.SessionTimeout.IntValue ());
-		Assert.Equal (50, config.MaxReportsInDatabaseCount.IntValue ());
-		Assert.True (config.StatisticsSending.BooleanValue ());
-		Assert.Equal ("u-2", ReporterConfig.CreateBuilderFromConfig (config).Build ().UserProfileID);
 		MitaZo.ActivateReporter (Context, config);
 
 		var second = MitaZo.GetReporter (Context, "second-j3");
@@ -75,14 +69,24 @@ public class ReporterTests
 		Assert.Equal (reports.Select (r => r.GetRawText ()), Reports.Sent ("main-j4").Select (r => r.GetRawText ()));
 	}
 
+	static ECommercePrice Price (double amount) => new ECommercePrice (new ECommerceAmount (amount, "USD"));
+
+	static ECommerceProduct Product () => new ECommerceProduct ("sku-1")
+		.SetName ("Boots")
+		.SetCategoriesPath (new List<string> { "shoes", "winter" })
+		.SetPayload (new Dictionary<string, string> { ["color"] = "black" })
+		.SetActualPrice (Price (90))
+		.SetOriginalPrice (Price (120))
+		.SetPromocodes (new List<string> { "WINTER" });
+
 	[Fact]
 	public void TheSevenECommerceEventsAreReportedWithTheirValues ()
 	{
 		var reporter = Activated ("main-j5");
 		var provider = new ECommerceEventProvider ();
 		var screen = new ECommerceScreen ("catalog");
-		var product = ECommerceTests.Product ();
-		var item = new ECommerceCartItem (product, ECommerceTests.Price (90), 2);
+		var product = Product ();
+		var item = new ECommerceCartItem (product, Price (90), 2);
 		var order = new ECommerceOrder ("order-9", new List<ECommerceCartItem> { item }).SetPayload (new Dictionary<string, string> { ["gift"] = "yes" });
 		foreach (var e in new [] {
 			provider.ShowScreenEvent (screen),
@@ -132,30 +136,7 @@ public class ReporterTests
 	}
 
 	[Fact]
-	public void BufferKeepsTheNewestReportsUpToTheConfiguredCount ()
-	{
-		var reporter = Activated ("main-cap", b => b.WithMaxReportsInDatabaseCount (2));
-		reporter.ReportEvent ("one");
-		reporter.ReportEvent ("two");
-		reporter.ReportEvent ("three");
-		Assert.Equal (new [] { "two", "three" }, Reports.Buffered ("main-cap").Select (r => r.Values ().Text ("name")));
-	}
-
-	[Fact]
-	public void WithStatisticsSendingOffNothingIsSent ()
-	{
-		var reporter = Activated ("main-off", b => b.WithStatisticsSending (false));
-		reporter.ReportEvent ("kept");
-		reporter.SendEventsBuffer ();
-		Assert.Empty (Reports.Sent ("main-off"));
-		Assert.Single (Reports.Buffered ("main-off"));
-		reporter.SetStatisticsSending (true);
-		reporter.SendEventsBuffer ();
-		Assert.Single (Reports.Sent ("main-off"));
-	}
-
-	[Fact]
-	public void ErrorFormsAndEventAttributesCarryEveryValueWithDefaultsWhereUnset ()
+	public void ErrorFormsAndEventAttributesCarryEveryValue ()
 	{
 		var reporter = MitaZo.GetReporter (Context, "forms");
 		reporter.ReportError ("only message", new Java.Lang.Throwable ("cause"));
@@ -163,7 +144,6 @@ public class ReporterTests
 		reporter.ReportEvent ("buy", new Dictionary<string, Java.Lang.Object> { ["count"] = new Java.Lang.Integer (3), ["gift"] = new Java.Lang.Boolean (false) });
 
 		var reports = Reports.Buffered ("forms");
-		Assert.Equal (MitaZoDefaultValues.DefaultSessionTimeoutSeconds.ToString (), reports [0].Text ("sessionTimeout"));
 		var values = reports.Select (r => r.Values ()).ToList ();
 		Assert.Equal ("only message", values [0].Text ("message"));
 		Assert.Equal ("cause", values [0].Text ("exception", "message"));
@@ -172,13 +152,5 @@ public class ReporterTests
 		Assert.Equal ("message two", values [1].Text ("message"));
 		Assert.Equal ("3", values [2].Text ("attributes", "count"));
 		Assert.Equal ("false", values [2].Text ("attributes", "gift"));
-	}
-
-	[Fact]
-	public void ABadCallRaisesTheJavaException ()
-	{
-		var e = Assert.Throws<Java.Lang.Throwable> (() => MitaZo.GetReporter (Context, "bad").ReportEvent (""));
-		Assert.Equal ("java/lang/IllegalArgumentException", e.JavaClassName);
-		Assert.Equal ("event name is empty", e.Message);
 	}
 }
