@@ -20,7 +20,7 @@ namespace Com.MitaZo {
 		[global::Android.Runtime.Register ("YANDEX_MOBILE_METRICA_DEVICE_ID")]
 		public const string YandexMobileMetricaDeviceId = "yandex_mobile_metrica_device_id";
 		[global::Android.Runtime.Register ("YANDEX_MOBILE_METRICA_FEATURE_LIB_SSL_ENABLED")]
-		public const string YandexMobileMetricaFeatureLibSslEnabled = "yandex_mobile_metrica_lib_ssl_enabled";
+		public const string YandexMobileMetricaFeatureLibSslEnabled = "yandex_mobile_metrica_feature_lib_ssl_enabled";
 		[global::Android.Runtime.Register ("YANDEX_MOBILE_METRICA_GET_AD_URL")]
 		public const string YandexMobileMetricaGetAdUrl = "yandex_mobile_metrica_get_ad_url";
 		[global::Android.Runtime.Register ("YANDEX_MOBILE_METRICA_REPORT_AD_URL")]

@@ -8,7 +8,7 @@ public interface IParamsCallback {
     String APP_METRICA_DEVICE_ID_HASH = "appmetrica_device_id_hash";
     String YANDEX_MOBILE_METRICA_CLIDS = "yandex_mobile_metrica_clids";
     String YANDEX_MOBILE_METRICA_DEVICE_ID = "yandex_mobile_metrica_device_id";
-    String YANDEX_MOBILE_METRICA_FEATURE_LIB_SSL_ENABLED = "yandex_mobile_metrica_lib_ssl_enabled";
+    String YANDEX_MOBILE_METRICA_FEATURE_LIB_SSL_ENABLED = "yandex_mobile_metrica_feature_lib_ssl_enabled";
     String YANDEX_MOBILE_METRICA_GET_AD_URL = "yandex_mobile_metrica_get_ad_url";
     String YANDEX_MOBILE_METRICA_REPORT_AD_URL = "yandex_mobile_metrica_report_ad_url";
     String YANDEX_MOBILE_METRICA_UUID = "yandex_mobile_metrica_uuid";
