@@ -42,14 +42,14 @@ namespace Com.MitaZo {
 			// A nonzero handle means a Java object already exists for this instance, as when Java
 			// constructed it and the runtime activated this peer. Creating another here would pair
 			// one managed object with two Java objects.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
-			global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The handle is set before FinishCreateInstance so that calls made during the Java
 			// constructor resolve to this peer. TransferLocalRef hands the local reference over to
 			// this object.
-			SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

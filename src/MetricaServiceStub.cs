@@ -164,8 +164,7 @@ namespace Com.MitaZo
 			global::Com.MitaZo.MetricaServiceStub __this = global::Java.Lang.Object.GetObject<global::Com.MitaZo.MetricaServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.OS.Parcel p1 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.OS.Parcel p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p2, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.OnTransact (p0, p1, p2, p3);
-			return __ret;
+			return __this.OnTransact (p0, p1, p2, p3);
 		}
 #pragma warning restore 0169
 
@@ -174,12 +173,11 @@ namespace Com.MitaZo
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue ((int) p0);
+				__args [0] = new JniArgumentValue (p0);
 				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
-				__args [3] = new JniArgumentValue ((int) p3);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("onTransact.(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", this, __args);
-				return __rm;
+				__args [3] = new JniArgumentValue (p3);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("onTransact.(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", this, __args);
 			} finally {
 				GC.KeepAlive (p1);
 				GC.KeepAlive (p2);
@@ -334,7 +332,7 @@ namespace Com.MitaZo
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p0)!.Handle);
+					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod ("reportData.(Landroid/os/Bundle;)V", this, __args);
 				} finally {
 					GC.KeepAlive (p0);
@@ -371,7 +369,7 @@ namespace Com.MitaZo
 					__args [0] = new JniArgumentValue (native_p0);
 					__args [1] = new JniArgumentValue (p1);
 					__args [2] = new JniArgumentValue (native_p2);
-					__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p3)!.Handle);
+					__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod ("reportEvent.(Ljava/lang/String;ILjava/lang/String;Landroid/os/Bundle;)V", this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
@@ -403,7 +401,7 @@ namespace Com.MitaZo
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p0)!.Handle);
+					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod ("a.(Landroid/os/Bundle;)V", this, __args);
 				} finally {
 					GC.KeepAlive (p0);
@@ -432,7 +430,7 @@ namespace Com.MitaZo
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 					__args [0] = new JniArgumentValue (p0);
-					__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p1)!.Handle);
+					__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod ("a.(ILandroid/os/Bundle;)V", this, __args);
 				} finally {
 					GC.KeepAlive (p1);
@@ -460,7 +458,7 @@ namespace Com.MitaZo
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p0)!.Handle);
+					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod ("b.(Landroid/os/Bundle;)V", this, __args);
 				} finally {
 					GC.KeepAlive (p0);

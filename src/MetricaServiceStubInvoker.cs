@@ -32,7 +32,7 @@ namespace Com.MitaZo
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p0)!.Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				// InvokeAbstractVoidMethod dispatches on the Java object's actual class, because
 				// the stub declares reportData without a body.
 				_members.InstanceMethods.InvokeAbstractVoidMethod ("reportData.(Landroid/os/Bundle;)V", this, __args);
@@ -51,7 +51,7 @@ namespace Com.MitaZo
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue (native_p2);
-				__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p3)!.Handle);
+				__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod ("reportEvent.(Ljava/lang/String;ILjava/lang/String;Landroid/os/Bundle;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -65,7 +65,7 @@ namespace Com.MitaZo
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p0)!.Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod ("a.(Landroid/os/Bundle;)V", this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -78,7 +78,7 @@ namespace Com.MitaZo
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0);
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p1)!.Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod ("a.(ILandroid/os/Bundle;)V", this, __args);
 			} finally {
 				GC.KeepAlive (p1);
@@ -90,7 +90,7 @@ namespace Com.MitaZo
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object?) p0)!.Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod ("b.(Landroid/os/Bundle;)V", this, __args);
 			} finally {
 				GC.KeepAlive (p0);

@@ -51,12 +51,12 @@ public class MitaZoDefaultValues : global::Java.Lang.Object {
 	{
 		// A derived type or the runtime may already have bound a Java object to this wrapper.
 		// Creating another one here would replace it.
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		if (Handle != IntPtr.Zero)
 			return;
 
 		// GetType is used instead of this class so that subclasses are instantiated as their own
 		// type.
-		var __jobject = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+		var __jobject = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 		// The wrapper takes over the local reference, so it must not be deleted separately.
 		// Construction is finished only after the handle is set.
 		SetHandle (__jobject.Handle, JniHandleOwnership.TransferLocalRef);

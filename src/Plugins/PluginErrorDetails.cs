@@ -269,7 +269,7 @@ namespace Com.MitaZo.Plugins {
 			// A handle is already set when the Java side created the object and is activating this
 			// managed peer. Creating another Java instance at that point would leave two Java
 			// objects behind one wrapper, so the constructor stops here.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			// The handle is attached between StartCreateInstance and FinishCreateInstance so that
@@ -277,7 +277,7 @@ namespace Com.MitaZo.Plugins {
 			// made during construction then resolve to this object instead of creating a second
 			// wrapper.
 			SetHandle (
-					_members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null).Handle,
+					_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle,
 					JniHandleOwnership.TransferLocalRef
 			);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
@@ -577,11 +577,11 @@ namespace Com.MitaZo.Plugins {
 		{
 			// Same rule as the Builder constructor: if a Java object already backs this peer, no
 			// new one is created.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			SetHandle (
-					_members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null).Handle,
+					_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle,
 					JniHandleOwnership.TransferLocalRef
 			);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
@@ -589,22 +589,22 @@ namespace Com.MitaZo.Plugins {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.yandex.metrica.plugins']/class[@name='PluginErrorDetails.Platform']/field[@name='NATIVE']"
 		[Register ("NATIVE")]
-		public const string Native = (string) "native";
+		public const string Native = "native";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.yandex.metrica.plugins']/class[@name='PluginErrorDetails.Platform']/field[@name='CORDOVA']"
 		[Register ("CORDOVA")]
-		public const string Cordova = (string) "cordova";
+		public const string Cordova = "cordova";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.yandex.metrica.plugins']/class[@name='PluginErrorDetails.Platform']/field[@name='FLUTTER']"
 		[Register ("FLUTTER")]
-		public const string Flutter = (string) "flutter";
+		public const string Flutter = "flutter";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.yandex.metrica.plugins']/class[@name='PluginErrorDetails.Platform']/field[@name='REACT_NATIVE']"
 		[Register ("REACT_NATIVE")]
-		public const string ReactNative = (string) "react_native";
+		public const string ReactNative = "react_native";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.yandex.metrica.plugins']/class[@name='PluginErrorDetails.Platform']/field[@name='UNITY']"
 		[Register ("UNITY")]
-		public const string Unity = (string) "unity";
+		public const string Unity = "unity";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.yandex.metrica.plugins']/class[@name='PluginErrorDetails.Platform']/field[@name='XAMARIN']"
 		[Register ("XAMARIN")]
-		public const string Xamarin = (string) "xamarin";
+		public const string Xamarin = "xamarin";
 	}
 }
 }

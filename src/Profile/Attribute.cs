@@ -55,10 +55,10 @@ public class Attribute : global::Java.Lang.Object {
 	{
 		// A derived type or the runtime may already have bound a Java object. In that case a
 		// second object must not be created.
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		if (Handle != IntPtr.Zero)
 			return;
 
-		var __jobject = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+		var __jobject = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 		// The wrapper now owns the local reference. FinishCreateInstance runs only after the
 		// handle is set, so it completes construction on this object.
 		SetHandle (__jobject.Handle, JniHandleOwnership.TransferLocalRef);

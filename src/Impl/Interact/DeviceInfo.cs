@@ -26,8 +26,7 @@ namespace Com.MitaZo.Impl.Interact {
 				// GetObjectValue returns a new local reference, and TransferLocalRef lets
 				// GetString release it after reading. A null Java field comes back as null. The
 				// other string getters follow the same pattern.
-				var __ret = JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("appPlatform.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("appPlatform.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// NewString makes a local reference that the Java field does not own. The finally
@@ -46,8 +45,7 @@ namespace Com.MitaZo.Impl.Interact {
 		[global::Android.Runtime.Register ("deviceRootStatus")]
 		public string DeviceRootStatus {
 			get {
-				var __ret = JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("deviceRootStatus.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("deviceRootStatus.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -62,8 +60,7 @@ namespace Com.MitaZo.Impl.Interact {
 		public global::System.Collections.IList DeviceRootStatusMarkers {
 			get {
 				// FromJniHandle takes ownership of the local reference returned for the field.
-				var __ret = global::Android.Runtime.JavaList.FromJniHandle (_members.InstanceFields.GetObjectValue ("deviceRootStatusMarkers.Ljava/util/List;", this).Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Android.Runtime.JavaList.FromJniHandle (_members.InstanceFields.GetObjectValue ("deviceRootStatusMarkers.Ljava/util/List;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The list is passed as a local reference and released after the store, as with
@@ -79,8 +76,7 @@ namespace Com.MitaZo.Impl.Interact {
 		[global::Android.Runtime.Register ("deviceType")]
 		public string DeviceType {
 			get {
-				var __ret = JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("deviceType.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("deviceType.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -94,8 +90,7 @@ namespace Com.MitaZo.Impl.Interact {
 		[global::Android.Runtime.Register ("locale")]
 		public string Locale {
 			get {
-				var __ret = JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("locale.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("locale.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -109,8 +104,7 @@ namespace Com.MitaZo.Impl.Interact {
 		[global::Android.Runtime.Register ("manufacturer")]
 		public string Manufacturer {
 			get {
-				var __ret = JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("manufacturer.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("manufacturer.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -124,8 +118,7 @@ namespace Com.MitaZo.Impl.Interact {
 		[global::Android.Runtime.Register ("model")]
 		public string Model {
 			get {
-				var __ret = JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("model.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("model.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -139,8 +132,7 @@ namespace Com.MitaZo.Impl.Interact {
 		[global::Android.Runtime.Register ("osVersion")]
 		public string OsVersion {
 			get {
-				var __ret = JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("osVersion.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("osVersion.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -154,8 +146,7 @@ namespace Com.MitaZo.Impl.Interact {
 		[global::Android.Runtime.Register ("platform")]
 		public string Platform {
 			get {
-				var __ret = JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("platform.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("platform.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -169,8 +160,7 @@ namespace Com.MitaZo.Impl.Interact {
 		[global::Android.Runtime.Register ("platformDeviceId")]
 		public string PlatformDeviceId {
 			get {
-				var __ret = JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("platformDeviceId.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("platformDeviceId.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -186,8 +176,7 @@ namespace Com.MitaZo.Impl.Interact {
 			get {
 				// "F" is the JNI code for a Java float. The int fields below use "I", and the
 				// getter and setter must match it.
-				var __ret = _members.InstanceFields.GetSingleValue ("scaleFactor.F", this);
-				return __ret;
+				return _members.InstanceFields.GetSingleValue ("scaleFactor.F", this);
 			}
 			set {
 				// The finally block is empty because a primitive value creates no reference to
@@ -201,8 +190,7 @@ namespace Com.MitaZo.Impl.Interact {
 		[global::Android.Runtime.Register ("screenDpi")]
 		public int ScreenDpi {
 			get {
-				var __ret = _members.InstanceFields.GetInt32Value ("screenDpi.I", this);
-				return __ret;
+				return _members.InstanceFields.GetInt32Value ("screenDpi.I", this);
 			}
 			set {
 				try {					_members.InstanceFields.SetValue ("screenDpi.I", this, value);
@@ -214,8 +202,7 @@ namespace Com.MitaZo.Impl.Interact {
 		[global::Android.Runtime.Register ("screenHeight")]
 		public int ScreenHeight {
 			get {
-				var __ret = _members.InstanceFields.GetInt32Value ("screenHeight.I", this);
-				return __ret;
+				return _members.InstanceFields.GetInt32Value ("screenHeight.I", this);
 			}
 			set {
 				try {					_members.InstanceFields.SetValue ("screenHeight.I", this, value);
@@ -227,8 +214,7 @@ namespace Com.MitaZo.Impl.Interact {
 		[global::Android.Runtime.Register ("screenWidth")]
 		public int ScreenWidth {
 			get {
-				var __ret = _members.InstanceFields.GetInt32Value ("screenWidth.I", this);
-				return __ret;
+				return _members.InstanceFields.GetInt32Value ("screenWidth.I", this);
 			}
 			set {
 				try {					_members.InstanceFields.SetValue ("screenWidth.I", this, value);
