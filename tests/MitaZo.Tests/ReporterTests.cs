@@ -20,26 +20,26 @@ public class ReporterTests
 	[Fact]
 	public void SecondReporterFollowsItsOwnConfigAndKeepsItsReportsApart ()
 	{
-		var main = Activated ("main-j3");
-		var config = ReporterConfig.NewConfigBuilder ("second-j3").WithLogs ().WithSessionTimeout (20).WithMaxReportsInDatabaseCount (50)
+		var main = Activated ("second-main");
+		var config = ReporterConfig.NewConfigBuilder ("second-own").WithLogs ().WithSessionTimeout (20).WithMaxReportsInDatabaseCount (50)
 			.WithStatisticsSending (true).WithUserProfileID ("u-2").Build ();
 		MitaZo.ActivateReporter (Context, config);
 
-		var second = MitaZo.GetReporter (Context, "second-j3");
+		var second = MitaZo.GetReporter (Context, "second-own");
 		second.ReportEvent ("opened");
 		main.ReportEvent ("main-only");
 
-		var report = Assert.Single (Reports.Buffered ("second-j3"));
+		var report = Assert.Single (Reports.Buffered ("second-own"));
 		Assert.Equal ("opened", report.Values ().Text ("name"));
 		Assert.Equal ("20", report.Text ("sessionTimeout"));
 		Assert.Equal ("u-2", report.Text ("userProfileID"));
-		Assert.Equal ("main-only", Assert.Single (Reports.Buffered ("main-j3")).Values ().Text ("name"));
+		Assert.Equal ("main-only", Assert.Single (Reports.Buffered ("second-main")).Values ().Text ("name"));
 	}
 
 	[Fact]
 	public void MainReporterKeepsEveryReportWithItsValuesAndSendsThem ()
 	{
-		var reporter = Activated ("main-j4", b => b.WithLogs ().WithSessionTimeout (25).WithUserProfileID ("first-user"));
+		var reporter = Activated ("reports-main", b => b.WithLogs ().WithSessionTimeout (25).WithUserProfileID ("first-user"));
 		reporter.ReportEvent ("start", "{\"level\":3}");
 		reporter.PauseSession ();
 		reporter.ReportError ("crash-id", "it broke", new Java.Lang.Throwable ("boom"));
@@ -48,7 +48,7 @@ public class ReporterTests
 		reporter.ReportRevenue (Revenue.NewBuilder (9.99, "EUR").Build ());
 		reporter.ReportUnhandledException (new Java.Lang.Throwable ("unhandled"));
 
-		var reports = Reports.Buffered ("main-j4");
+		var reports = Reports.Buffered ("reports-main");
 		Assert.Equal (new [] { "event", "session_paused", "error", "session_resumed", "revenue", "unhandled_exception" }, reports.Select (r => r.Kind ()));
 		Assert.Equal ("{\"level\":3}", reports [0].Values ().Text ("value"));
 		Assert.Equal ("25", reports [0].Text ("sessionTimeout"));
@@ -65,8 +65,8 @@ public class ReporterTests
 		Assert.Equal ("unhandled", reports [5].Values ().Text ("exception", "message"));
 
 		reporter.SendEventsBuffer ();
-		Assert.Empty (Reports.Buffered ("main-j4"));
-		Assert.Equal (reports.Select (r => r.GetRawText ()), Reports.Sent ("main-j4").Select (r => r.GetRawText ()));
+		Assert.Empty (Reports.Buffered ("reports-main"));
+		Assert.Equal (reports.Select (r => r.GetRawText ()), Reports.Sent ("reports-main").Select (r => r.GetRawText ()));
 	}
 
 	static ECommercePrice Price (double amount) => new ECommercePrice (new ECommerceAmount (amount, "USD"));
@@ -82,7 +82,7 @@ public class ReporterTests
 	[Fact]
 	public void TheSevenECommerceEventsAreReportedWithTheirValues ()
 	{
-		var reporter = Activated ("main-j5");
+		var reporter = Activated ("ecommerce-main");
 		var provider = new ECommerceEventProvider ();
 		var screen = new ECommerceScreen ("catalog");
 		var product = Product ();
@@ -98,7 +98,7 @@ public class ReporterTests
 			provider.PurchaseEvent (order) })
 			reporter.ReportECommerce (e);
 
-		var values = Reports.Buffered ("main-j5").Select (r => r.Values ()).ToList ();
+		var values = Reports.Buffered ("ecommerce-main").Select (r => r.Values ()).ToList ();
 		Assert.Equal (new [] { "show_screen", "show_product_card", "show_product_details", "add_cart_item", "remove_cart_item", "begin_checkout", "purchase" },
 			values.Select (v => v.Text ("type")));
 		Assert.Equal ("catalog", values [0].Text ("screen", "name"));
@@ -115,7 +115,7 @@ public class ReporterTests
 	[Fact]
 	public void AProfileIsReportedWithEachUpdate ()
 	{
-		var reporter = Activated ("main-j6");
+		var reporter = Activated ("profile-main");
 		var calendar = Java.Util.Calendar.Instance;
 		calendar.Set (1990, 0, 2);
 		reporter.ReportUserProfile (UserProfile.NewBuilder ()
@@ -126,7 +126,7 @@ public class ReporterTests
 			.Apply (Attribute.CustomCounter ("visits").WithDelta (1))
 			.Build ());
 
-		var updates = Assert.Single (Reports.Buffered ("main-j6")).Values ().GetProperty ("updates").EnumerateArray ().Select (u => u.GetRawText ()).ToList ();
+		var updates = Assert.Single (Reports.Buffered ("profile-main")).Values ().GetProperty ("updates").EnumerateArray ().Select (u => u.GetRawText ()).ToList ();
 		Assert.Equal (new [] {
 			"{\"attribute\":\"name\",\"operation\":\"set\",\"value\":\"Ann\"}",
 			"{\"attribute\":\"gender\",\"operation\":\"set\",\"value\":\"O\"}",
