@@ -83,7 +83,7 @@ namespace Com.MitaZo {
 			}
 			JValue *__args = stackalloc JValue [1];
 			// A null result is sent to Java as a null reference.
-			__args [0] = new JValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod (Handle, id_onReceive_Lcom_mitazo_IParamsCallback_Result_, __args);
 		}
 
@@ -113,8 +113,8 @@ namespace Com.MitaZo {
 			}
 			// The slots follow the Java signature order: Reason first, then Result.
 			JValue *__args = stackalloc JValue [2];
-			__args [0] = new JValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (((object) p1) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			JNIEnv.CallVoidMethod (Handle, id_onRequestError_Lcom_mitazo_IParamsCallback_Reason_Lcom_mitazo_IParamsCallback_Result_, __args);
 		}
 

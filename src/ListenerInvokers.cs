@@ -60,7 +60,7 @@ namespace Com.MitaZo {
 				id_onError_Lcom_mitazo_AppMetricaDeviceIDListener_Reason_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/yandex/metrica/AppMetricaDeviceIDListener$Reason;)V");
 			}
 			JValue *__args = stackalloc JValue [1];
-			__args [0] = new JValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_mitazo_AppMetricaDeviceIDListener_Reason_, __args);
 		}
 
@@ -209,7 +209,7 @@ namespace Com.MitaZo {
 			}
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			JValue *__args = stackalloc JValue [2];
-			__args [0] = new JValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue (native_p1);
 			JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_mitazo_DeferredDeeplinkListener_Error_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p1);
@@ -300,7 +300,7 @@ namespace Com.MitaZo {
 			}
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			JValue *__args = stackalloc JValue [2];
-			__args [0] = new JValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue (native_p1);
 			JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_mitazo_DeferredDeeplinkParametersListener_Error_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p1);
@@ -449,7 +449,7 @@ namespace Com.MitaZo {
 				id_onRequestError_Lcom_mitazo_IIdentifierCallback_Reason_ = JNIEnv.GetMethodID (class_ref, "onRequestError", "(Lcom/yandex/metrica/IIdentifierCallback$Reason;)V");
 			}
 			JValue *__args = stackalloc JValue [1];
-			__args [0] = new JValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod (Handle, id_onRequestError_Lcom_mitazo_IIdentifierCallback_Reason_, __args);
 		}
 

@@ -42,7 +42,7 @@ namespace Com.MitaZo {
 				__args [6] = new JniArgumentValue (native_p6);
 				// p7 is already a Java peer, so its own handle is passed without a new local
 				// reference, and null is sent as a null reference.
-				__args [7] = new JniArgumentValue (((object) p7) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p7).Handle);
+				__args [7] = new JniArgumentValue (p7 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p7).Handle);
 				// Passing GetType() lets a managed subclass be created as its own Java type
 				// instead of the declared one.
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/Map;Ljava/util/Map;Lcom/yandex/metrica/FeaturesResult;)V", GetType (), __args);
